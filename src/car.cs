@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Car : MonoBehaviour {
+	public float speed;
+	public float turnSpeed;
 	public Car () {
 		speed = 5;
 		turnSpeed = 180;
