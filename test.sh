@@ -1,4 +1,3 @@
-# Checks the example's line for two inputs.
 f=0
 c() { [ "$(env $1 dotnet run | tail -1)" = "$2" ] || { echo "FAIL $1"; f=$((f+1)); }; }
 c "Horizontal=1 Vertical=1" "3.18 -0.10 180"
