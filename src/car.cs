@@ -20,10 +20,9 @@ public partial class Car : MonoBehaviour {
 			// Multiplying by vertical scales turning with throttle and flips its sign in reverse,
 			// so steering inverts when backing up; e.g. vertical -1, horizontal 1 turns left.
 			float rotation = horizontal * turnSpeed * Time.deltaTime * vertical;
-			var yRotation = this.transform.rotation.eulerAngles.y + rotation;
 			var myRotation = this.transform.rotation;
 			var myEuler = myRotation.eulerAngles;
-			myEuler.y = yRotation;
+			myEuler.y += rotation;
 			myRotation.eulerAngles = myEuler;
 			this.transform.rotation = myRotation;
 			this.transform.Translate(Vector3.forward * translation);
